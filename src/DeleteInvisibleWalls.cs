@@ -10,7 +10,7 @@ namespace BoundaryBreak
     public DeleteInvisibleWalls()
     {
       // Each new floor gets its walls disabled once building finishes.
-      LevelGeneration.LG_Factory.OnFactoryBuildDone += (Il2CppSystem.Action)(new System.Action(this.RemoveWalls));
+      LevelGeneration.LG_Factory.OnFactoryBuildDone += (Il2CppSystem.Action)new System.Action(RemoveWalls);
     }
 
     public void RemoveWalls()
